@@ -1,0 +1,30 @@
+using System;
+using UnityEngine;
+
+[Serializable]
+public partial class Sphere_Follower_Script : MonoBehaviour
+{
+	public Sphere_Follower_Script ()
+	{
+		smoothTime = 0.1f;
+	}
+
+	public void Start ()
+	{
+		thisTransform = base.transform;
+	}
+
+	public void LateUpdate ()
+	{
+		// Runs in LateUpdate so the sphere's Update movement this frame is already applied. Lerp
+		// by 0.1 closes a tenth of the gap per frame, so it is frame-rate dependent.
+		float x = Mathf.Lerp (thisTransform.position.x, target.position.x, smoothTime);
+		Vector3 position = thisTransform.position;
+		position.x = x;
+		thisTransform.position = position;
+		float y = Mathf.Lerp (thisTransform.position.y, target.position.y, smoothTime);
+		Vector3 position3 = thisTransform.position;
+		position3.y = y;
+		thisTransform.position = position3;
+	}
+}
