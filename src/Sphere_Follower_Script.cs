@@ -29,8 +29,8 @@ public partial class Sphere_Follower_Script : MonoBehaviour
 		position.x = x;
 		thisTransform.position = position;
 		float y = Mathf.Lerp (thisTransform.position.y, target.position.y, smoothTime);
-		Vector3 position3 = thisTransform.position;
-		position3.y = y;
-		thisTransform.position = position3;
+		position = thisTransform.position;
+		position.y = y;
+		thisTransform.position = position;
 	}
 }
