@@ -24,13 +24,11 @@ public partial class Sphere_Follower_Script : MonoBehaviour
 	{
 		// Runs in LateUpdate so the sphere's Update movement this frame is already applied. Lerp
 		// by 0.1 closes a tenth of the gap per frame, so it is frame-rate dependent.
-		float x = Mathf.Lerp (thisTransform.position.x, target.position.x, smoothTime);
 		Vector3 position = thisTransform.position;
-		position.x = x;
+		position.x = Mathf.Lerp (thisTransform.position.x, target.position.x, smoothTime);
 		thisTransform.position = position;
-		float y = Mathf.Lerp (thisTransform.position.y, target.position.y, smoothTime);
 		position = thisTransform.position;
-		position.y = y;
+		position.y = Mathf.Lerp (thisTransform.position.y, target.position.y, smoothTime);
 		thisTransform.position = position;
 	}
 }
