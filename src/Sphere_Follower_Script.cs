@@ -26,8 +26,6 @@ public partial class Sphere_Follower_Script : MonoBehaviour
 		// by 0.1 closes a tenth of the gap per frame, so it is frame-rate dependent.
 		Vector3 position = thisTransform.position;
 		position.x = Mathf.Lerp (thisTransform.position.x, target.position.x, smoothTime);
-		thisTransform.position = position;
-		position = thisTransform.position;
 		position.y = Mathf.Lerp (thisTransform.position.y, target.position.y, smoothTime);
 		thisTransform.position = position;
 	}
